@@ -466,4 +466,28 @@ namespace SolidEdgeDraft
         [return: MarshalAs(UnmanagedType.Interface)]
         Sheet Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
     }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("32CD212A-2346-4991-810B-DAE50FE70B60")]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface DrawingView {
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("3ABBB225-4A52-4346-BFD3-C1D624D14E47")]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface PartsList {
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("7BE38221-583C-43A9-B7A0-547BD60BDAB1")]
+    [TypeLibTypeAttribute(((short)(4096)))]
+    [InterfaceTypeAttribute(((short)(2)))]
+    public interface Sheet {
+    }
+    
+    public enum SheetSectionTypeConstants {
+    }
 }

@@ -663,4 +663,12 @@ namespace SolidEdgeGeometry
 		seEdgeCollection = 2,
 		seVertexCollection = 3
 	}
+
+	public enum FeatureTopologyQueryTypeConstants
+	{
+	}
+
+	public enum GNTTypePropertyConstants
+	{
+	}
 }
