@@ -1,5 +1,6 @@
 using System;
 using Xunit;
+using static HostAssert;
 
 public class StructureEditorTests
 {
@@ -23,11 +24,8 @@ public class StructureEditorTests
 
         Assert.True(alerts);
         Assert.Equal("Top level", view);
-        Assert.Equivalent(new object[]
-        {
-            new { DispId = 7, Member = "SetDisplayAlerts", Args = new object[] { false } },
-            new { DispId = 9, Member = "SetBOMViewInCombo", Args = new object[] { "Atomic" } },
-            new { DispId = 6, Member = "Quit", Args = new object[0] },
-        }, host.Calls[..3], strict: true);
+        Called(host.Calls[0], 7, "SetDisplayAlerts", false);
+        Called(host.Calls[1], 9, "SetBOMViewInCombo", "Atomic");
+        Called(host.Calls[2], 6, "Quit");
     }
 }
