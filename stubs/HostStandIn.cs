@@ -76,8 +76,9 @@ public class HostStandIn : DispatchProxy
         int handBack = Array.FindIndex(parameters, p => p.IsOut && p.ParameterType == typeof(object).MakeByRefType());
         if (member.StartsWith("Add") && (result.IsInterface || handBack >= 0))
         {
-            object added = Create(result.IsInterface ? result : method.DeclaringType.GetMethod("Item").ReturnType);
-            Items.Add(added);
+            Type item = method.DeclaringType.GetMethod("Item")?.ReturnType;
+            object added = Create(result.IsInterface ? result : item);
+            Items.Add(item == null || item.IsInstanceOfType(added) ? added : Create(item));
             if (result.IsInterface)
                 return added;
             args[handBack] = added;

@@ -143,6 +143,7 @@ public class PartTests
         Assert.Equal(2, sketches.Count);
         Assert.Equal(new[] { sketch1, sketch2 }, sketches.Cast<ComponentSketch>());
         Assert.NotNull(copy);
+        Assert.NotNull(surfaces.Item(1));
         Called(HostStandIn.Of(projections).Calls[1], 8, "AddArray", curves, secondaries, plane, default(FeaturePropertyConstants), default(FeaturePropertyConstants));
         Called(HostStandIn.Of(wraps).Calls[0], 20, "Add", 1, faces, 1, tools);
         Called(HostStandIn.Of(surfaces).Calls[0], 1, "Add", poles, weights, uKnots, vKnots, 2, 2, 2, 2, false, false, 1);
